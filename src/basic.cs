@@ -9,7 +9,7 @@ using UnityEngine.UI;
 public class BASIC : MonoBehaviour {
 	public static int hhhh;
 	public GameObject upr;
-	string leadb = "YOUR_LEADERBOARD_ID";
+	string leadb = LB.leaderboard_the_distance;
 	private InterstitialAd interstitial;
 	public Material[] MS11;
 	public Material[] MS12;
@@ -151,7 +151,7 @@ public class BASIC : MonoBehaviour {
 			PlayerPrefs.SetInt ("mGlobal", 5);
 			PlayerPrefs.SetFloat ("gold", 2565f);
 			gold.text = "150";
-			dostup.text = "1";
+			PlayerPrefs.SetInt ("dostup", 1);
 			PlayerPrefs.SetFloat ("k", 1f);
 			PlayerPrefs.SetFloat ("benzin", 1f);
 			PlayerPrefs.SetInt ("brona1", 1);

@@ -34,7 +34,7 @@ public class runer : MonoBehaviour {
 	public GameObject v2;
 	public GameObject v3;
 	public GameObject v4;
-	private string reting = "YOUR_LEADERBOARD_ID";
+	private string reting = LB.leaderboard_rating;
 	public GameObject pl;
 	public Text N; //количество очков
 	public Text erned; //текст заработка
@@ -718,9 +718,8 @@ public class runer : MonoBehaviour {
 			XZ1=60;
 			XZ=20;
 			kek=0;
-			// The ship goes back to its hangar spot, worked out from the selected ship indices
-			// "shipN" and "BBBshipN".
-			sp.transform.position=new Vector3(-PlayerPrefs.GetInt("shipN")*2.4667f,-6f,19f-PlayerPrefs.GetInt("BBBshipN")*1.6334f);
+			// The ship goes back to its hangar spot, worked out from the selected ship index "shipN".
+			sp.transform.position=new Vector3(-PlayerPrefs.GetInt("shipN")*2.4667f,-6f,19f-PlayerPrefs.GetInt("shipN")*1.6334f);
 			sp.transform.rotation=Quaternion.Euler(359.5f,235,0);
 			sp.transform.localScale=new Vector3(0.05737f,0.05737f,0.05737f);
 			RenderSettings.fogDensity = 0.00015f;

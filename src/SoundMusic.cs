@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class SoundMusic : MonoBehaviour {
+    public static int change;
+}

@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class polet : MonoBehaviour {
+    public static bool stop;
+}
