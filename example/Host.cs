@@ -117,20 +117,29 @@ public class Host
 	void Fill(MonoBehaviour script, params (string field, object value)[] given)
 	{
 		foreach (FieldInfo field in script.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance)) {
-			object value = given.FirstOrDefault(g => g.field == field.Name).value;
-			if (value == null && field.FieldType == typeof(GameObject)) {
-				value = Shared(field.Name);
-			} else if (value == null && field.FieldType == typeof(AudioClip)) {
-				value = new AudioClip { name = field.Name };
-			} else if (value == null && field.FieldType == typeof(Material[])) {
-				value = Enumerable.Range(0, 15).Select(i => new Material { name = field.Name + "[" + i + "]" }).ToArray();
-			} else if (value == null && field.FieldType.IsSubclassOf(typeof(Component))) {
-				value = Shared(field.Name).GetComponent(field.FieldType) ?? Shared(field.Name).AddComponent(field.FieldType);
-			}
+			object value = given.FirstOrDefault(g => g.field == field.Name).value ?? Part(field.FieldType, field.Name);
 			if (value != null) {
 				field.SetValue(script, value);
 			}
 		}
+	}
+
+	// The placeholder for a field of that type and name; null for plain values, which keep theirs.
+	object Part(Type type, string name)
+	{
+		if (type == typeof(GameObject)) {
+			return Shared(name);
+		}
+		if (type == typeof(AudioClip)) {
+			return new AudioClip { name = name };
+		}
+		if (type == typeof(Material[])) {
+			return Enumerable.Range(0, 15).Select(i => new Material { name = name + "[" + i + "]" }).ToArray();
+		}
+		if (type.IsSubclassOf(typeof(Component))) {
+			return Shared(name).GetComponent(type) ?? Shared(name).AddComponent(type);
+		}
+		return null;
 	}
 
 	static bool Live(MonoBehaviour script)
