@@ -283,6 +283,7 @@ public class Host
 					: part is Scrollbar ? string.Format(CultureInfo.InvariantCulture, " size={0:0.##}", ((Scrollbar)part).size)
 					: part is Slider ? string.Format(CultureInfo.InvariantCulture, " value={0:0.##}", ((Slider)part).value)
 					: part is Camera ? string.Format(CultureInfo.InvariantCulture, " fov={0:0.##}", ((Camera)part).fieldOfView)
+					: part is CapsuleCollider ? string.Format(CultureInfo.InvariantCulture, " center.z={0:0.##} radius={1:0.##} height={2:0.##}", ((CapsuleCollider)part).center.z, ((CapsuleCollider)part).radius, ((CapsuleCollider)part).height)
 					: "");
 			}
 			text.AppendLine();
