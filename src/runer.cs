@@ -444,7 +444,7 @@ public class runer : MonoBehaviour {
 						}
 						Result.text=Convert.ToString((gold/34));
 						Reting.text=Convert.ToString(Mathf.RoundToInt(PlayerPrefs.GetInt("reting")/34));
-						if(Application.systemLanguage==SystemLanguage.Russian)
+						if(Application.systemLanguage==SystemLanguage.Russian||Application.systemLanguage==SystemLanguage.Ukrainian||Application.systemLanguage==SystemLanguage.Belarusian)
 						{
 							// The shown amount is the same gold/8 + 2 used for the payout in
 							// runon, followed by the literal " 000".
@@ -640,7 +640,7 @@ public class runer : MonoBehaviour {
 						
 						Result.text=Convert.ToString((gold/34));
 						Reting.text=Convert.ToString(Mathf.RoundToInt(PlayerPrefs.GetInt("reting")/34));
-						if(Application.systemLanguage==SystemLanguage.Russian)
+						if(Application.systemLanguage==SystemLanguage.Russian||Application.systemLanguage==SystemLanguage.Ukrainian||Application.systemLanguage==SystemLanguage.Belarusian)
 						{
 							erned.text="Заработано "+Convert.ToString(Mathf.RoundToInt((gold/8))+2)+" 000 G$";
 						}

@@ -137,6 +137,21 @@ public class RunnerTests
 		Assert.Equal(340, PlayerPrefs.GetInt("reting"));
 	}
 
+	// The finish blocks of the second and third obstacles show Russian for Ukrainian and
+	// Belarusian too, like the first one's.
+	[Theory]
+	[InlineData(9f, "uk_UA.UTF-8", "Заработано 6 000 G$")]
+	[InlineData(13f, "be_BY.UTF-8", "Заработано 10 000 G$")]
+	public void TheFinishTextAfterEachObstacleFollowsTheLanguage(float seconds, string lang, string earned)
+	{
+		Host host = Play.Run();
+		System.Environment.SetEnvironmentVariable("LANG", lang);
+		host.Play(seconds);
+		host.Hit();
+		host.Play(2f);
+		Assert.Equal(earned, host.Text("erned"));
+	}
+
 	[Fact]
 	public void EachScoreGoesToItsOwnLeaderboard()
 	{
