@@ -480,7 +480,7 @@ public class BASIC : MonoBehaviour {
 				System.DateTime ff = System.DateTime.Now;
 				showAds = 0;
 				PlayerPrefs.SetInt ("ads", PlayerPrefs.GetInt ("ads") + 1);
-				PlayerPrefs.SetInt ("TimeAds", (ff.Year-2010)*365*24*60*60+(ff.DayOfYear)*24*60*60+ff.Hour*60*60+ff.Minute*60+ff.Second);
+				PlayerPrefs.SetInt ("TimeAds", (int)(ff-new System.DateTime(2010,1,1)).TotalSeconds);
 				timer2 = 1f;
 				PlayerPrefs.Save ();
 				RequestInterstitial ();
@@ -492,9 +492,9 @@ public class BASIC : MonoBehaviour {
 		}
 		if (timer > 20) {
 			System.DateTime w = System.DateTime.Now;
-			if ((w.Year-2010)*365*24*60*60+(w.DayOfYear)*24*60*60+w.Hour*60*60+w.Minute*60+w.Second - PlayerPrefs.GetInt ("LastMark")>=1200&&Time.time>=220f&&PlayerPrefs.GetInt ("pervyVo")==0&&hhhh==0){
+			if ((int)(w-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("LastMark")>=1200&&Time.time>=220f&&PlayerPrefs.GetInt ("pervyVo")==0&&hhhh==0){
 				Mark.SetActive (true);
-				PlayerPrefs.SetInt ("LastMark", (w.Year-2010)*365*24*60*60+(w.DayOfYear)*24*60*60+w.Hour*60*60+w.Minute*60+w.Second);
+				PlayerPrefs.SetInt ("LastMark", (int)(w-new System.DateTime(2010,1,1)).TotalSeconds);
 			}
 			if(Social.localUser.authenticated){
 				Social.ReportScore(Mathf.RoundToInt(PlayerPrefs.GetInt("polet")/17000), leadb, (bool c)=>{
@@ -3428,6 +3428,9 @@ public class BASIC : MonoBehaviour {
 		#if UNITY_ANDROID
 		string adUnitId = "YOUR_AD_UNIT_ID";
 
+		if (interstitial != null) {
+			interstitial.Destroy ();
+		}
 		interstitial = new InterstitialAd(adUnitId);
 
 		AdRequest request = new AdRequest.Builder().Build();
@@ -3437,11 +3440,11 @@ public class BASIC : MonoBehaviour {
 
 	public void ShowInterstitiale(){
 		System.DateTime ff = System.DateTime.Now;
-		if ((ff.Year-2010)*365*24*60*60+(ff.DayOfYear)*24*60*60+ff.Hour*60*60+ff.Minute*60+ff.Second - PlayerPrefs.GetInt ("TimeAds")>=1200){
+		if ((int)(ff-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("TimeAds")>=1200){
 			showAds = 1;
 		} else {
 			AdsNoT.SetActive (true);
-			int raz = 1200 - ((ff.Year-2010)*365*24*60*60+(ff.DayOfYear)*24*60*60+ff.Hour*60*60+ff.Minute*60+ff.Second - PlayerPrefs.GetInt ("TimeAds"));
+			int raz = 1200 - ((int)(ff-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("TimeAds"));
 			int chas = Mathf.RoundToInt (raz / 3600);
 			int min = Mathf.RoundToInt ((raz - chas * 60*60)/60)+1;
 			if (Application.systemLanguage == SystemLanguage.Russian||Application.systemLanguage == SystemLanguage.Ukrainian||Application.systemLanguage == SystemLanguage.Belarusian) {

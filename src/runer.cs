@@ -163,20 +163,26 @@ public class runer : MonoBehaviour {
 						Vector2 touchDeltaPosition = myTouches[0].deltaPosition;
 						// On the first frame of a drag touch is still 0, so the delta only builds
 						// maxx/maxy; from then on only the sign of each delta counts, and the
-						// drift speed changes by a fixed 0.003*ggg step.
+						// drift speed changes by a fixed 0.003*ggg step, or not at all on a zero delta.
 						if(touch==1)
 						{
 							if(touchDeltaPosition.x>0)
 							{maxx=0.003f*ggg;
 							}
-							else
+							else if(touchDeltaPosition.x<0)
 							{maxx=-0.003f*ggg;
+							}
+							else
+							{maxx=0;
 							}
 							if(touchDeltaPosition.y>0)
 							{maxy=0.003f*ggg;
 							}
-							else
+							else if(touchDeltaPosition.y<0)
 							{maxy=-0.003f*ggg;
+							}
+							else
+							{maxy=0;
 							}
 							
 							xxxx=xxxx+maxx*1;
@@ -731,9 +737,9 @@ public class runer : MonoBehaviour {
 			v3.SetActive(true);
 			v4.SetActive(false);
 			System.DateTime ACR= System.DateTime.Now;
-			// The timestamp uses 356 days a year from base year 2010 and subtracts 5 s; other
+			// The timestamp counts the seconds since 1 January 2010 and subtracts 5 s; other
 			// readers of "TimeLast1" must use the same formula.
-			PlayerPrefs.SetInt("TimeLast1",((ACR.Year-2010)*356)*24*60*60+ACR.DayOfYear*24*60*60+ACR.Hour*60*60+ACR.Minute*60+ACR.Second-5);
+			PlayerPrefs.SetInt("TimeLast1",(int)(ACR-new System.DateTime(2010,1,1)).TotalSeconds-5);
 			polet.stop=false;
 			KvestTime.stop=false;
 		} else if (kek == 0 && PlayerPrefs.GetInt("pervyVhod") != 0) {

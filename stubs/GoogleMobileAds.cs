@@ -31,6 +31,11 @@ namespace GoogleMobileAds.Api
 				loaded = false;
 			}
 		}
+
+		public void Destroy()
+		{
+			loaded = false;
+		}
 	}
 
 	public class AdRequest

@@ -179,6 +179,9 @@ public class RunnerTests
 		Assert.False(host.Active("camr") || host.Active("v4"));
 		Assert.DoesNotContain(Enumerable.Range(0, 6), i => host.Active("sv[" + i + "]"));
 		Assert.Empty(Play.Obstacles());
+		// The run's end stamp and the ad's are on one clock, 5 s apart.
+		host.Command("ShowInterstitiale");
+		Assert.InRange(PlayerPrefs.GetInt("TimeAds") - PlayerPrefs.GetInt("TimeLast1"), 5, 6);
 	}
 
 	[Fact]
