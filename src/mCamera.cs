@@ -23,7 +23,7 @@ public class mCamera : MonoBehaviour
     /// </summary>
     void Start()
     {
-        #region Бронза
+        #region Броня
 
         UnityEngine.PlayerPrefs.SetInt("BBBbrona11", 1);    //Голова {1}
         UnityEngine.PlayerPrefs.SetInt("BBBbrona12", 5); //Голова {5}
@@ -81,7 +81,7 @@ public class mCamera : MonoBehaviour
 
         #endregion
 
-        #region Бюскорение
+        #region Ускорение
 
         UnityEngine.PlayerPrefs.SetInt("BBBuskorenie11", 1);    //Голова {1}
         UnityEngine.PlayerPrefs.SetInt("BBBuskorenie12", 2); //Голова {2}
@@ -110,7 +110,7 @@ public class mCamera : MonoBehaviour
 
         #endregion
 
-        #region Бакалавриат
+        #region Бак
 
         UnityEngine.PlayerPrefs.SetInt("BBBbak11", 1);    //Голова {1}
         UnityEngine.PlayerPrefs.SetInt("BBBbak12", 6); //Голова {6}
