@@ -146,20 +146,20 @@ public class mCamera : MonoBehaviour
         // view of 47.
         if (UnityEngine.PlayerPrefs.GetInt("s3") == 0)
         {
-        zoom = 47;
+            zoom = 47;
             // The slider is set before the camera so that zoomOn, which copies the slider value,
             // starts from the same field of view.
             sl.value = 47;
-    }
+        }
         else
         {
-        zoom = 65;
+            zoom = 65;
             sl.value = 65;
-    }
+        }
         // The field of view is applied only here and in zoomOn. ForVBzoom updates the slider and
         // zoom but leaves the camera unchanged.
         _camera.fieldOfView = zoom;
-}
+    }
 
     void Update()
     {
@@ -272,5 +272,5 @@ public class mCamera : MonoBehaviour
             zoom = 65;
             sl.value = 65;
         }
+    }
 }
-} 
