@@ -477,10 +477,9 @@ public class BASIC : MonoBehaviour {
 		if (showAds == 1){
 			if (interstitial.IsLoaded ()) {
 				interstitial.Show();
-				System.DateTime ff = System.DateTime.Now;
 				showAds = 0;
 				PlayerPrefs.SetInt ("ads", PlayerPrefs.GetInt ("ads") + 1);
-				PlayerPrefs.SetInt ("TimeAds", (int)(ff-new System.DateTime(2010,1,1)).TotalSeconds);
+				PlayerPrefs.SetInt ("TimeAds", (int)(System.DateTime.Now-new System.DateTime(2010,1,1)).TotalSeconds);
 				timer2 = 1f;
 				PlayerPrefs.Save ();
 				RequestInterstitial ();
@@ -491,10 +490,10 @@ public class BASIC : MonoBehaviour {
 			}
 		}
 		if (timer > 20) {
-			System.DateTime w = System.DateTime.Now;
-			if ((int)(w-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("LastMark")>=1200&&Time.time>=220f&&PlayerPrefs.GetInt ("pervyVo")==0&&hhhh==0){
+			System.DateTime now = System.DateTime.Now;
+			if ((int)(now-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("LastMark")>=1200&&Time.time>=220f&&PlayerPrefs.GetInt ("pervyVo")==0&&hhhh==0){
 				Mark.SetActive (true);
-				PlayerPrefs.SetInt ("LastMark", (int)(w-new System.DateTime(2010,1,1)).TotalSeconds);
+				PlayerPrefs.SetInt ("LastMark", (int)(now-new System.DateTime(2010,1,1)).TotalSeconds);
 			}
 			if(Social.localUser.authenticated){
 				Social.ReportScore(Mathf.RoundToInt(PlayerPrefs.GetInt("polet")/17000), leadb, (bool c)=>{
@@ -3439,14 +3438,14 @@ public class BASIC : MonoBehaviour {
 	}
 
 	public void ShowInterstitiale(){
-		System.DateTime ff = System.DateTime.Now;
-		if ((int)(ff-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("TimeAds")>=1200){
+		System.DateTime now = System.DateTime.Now;
+		if ((int)(now-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("TimeAds")>=1200){
 			showAds = 1;
 		} else {
 			AdsNoT.SetActive (true);
-			int raz = 1200 - ((int)(ff-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("TimeAds"));
-			int chas = Mathf.RoundToInt (raz / 3600);
-			int min = Mathf.RoundToInt ((raz - chas * 60*60)/60)+1;
+			int sek = 1200 - ((int)(now-new System.DateTime(2010,1,1)).TotalSeconds - PlayerPrefs.GetInt ("TimeAds"));
+			int chas = Mathf.RoundToInt (sek / 3600);
+			int min = Mathf.RoundToInt ((sek - chas * 60*60)/60)+1;
 			if (Application.systemLanguage == SystemLanguage.Russian||Application.systemLanguage == SystemLanguage.Ukrainian||Application.systemLanguage == SystemLanguage.Belarusian) {
 				AdsNot.text="До открытия следующей рекламы осталось " + System.Convert.ToString(min) + " минут(ы).";
 			} else {

@@ -736,10 +736,9 @@ public class runer : MonoBehaviour {
 			v2.SetActive(true);
 			v3.SetActive(true);
 			v4.SetActive(false);
-			System.DateTime ACR= System.DateTime.Now;
 			// The timestamp counts the seconds since 1 January 2010 and subtracts 5 s; other
 			// readers of "TimeLast1" must use the same formula.
-			PlayerPrefs.SetInt("TimeLast1",(int)(ACR-new System.DateTime(2010,1,1)).TotalSeconds-5);
+			PlayerPrefs.SetInt("TimeLast1",(int)(System.DateTime.Now-new System.DateTime(2010,1,1)).TotalSeconds-5);
 			polet.stop=false;
 			KvestTime.stop=false;
 		} else if (kek == 0 && PlayerPrefs.GetInt("pervyVhod") != 0) {
