@@ -48,8 +48,8 @@ public class runer : MonoBehaviour {
 	private float XZ1= 120f;
 	private float XZ2= 220f;
 	private float XZ4= 220f;
-	private float ggg;
-	private int o;
+	private float stepFactor;
+	private int passCounted;
 	public static int st;
 	private float t;
 	private int z;
@@ -80,7 +80,7 @@ public class runer : MonoBehaviour {
 	public AudioClip bb2;
 	public static int s1;
 	public static int s2;
-	private int lll;
+	private int scoreReported;
 	
 	//метод для вызова во время старта приложения
 	void Start () {
@@ -91,7 +91,7 @@ public class runer : MonoBehaviour {
 		b2 = Instantiate (nul, transform.position, Quaternion.identity) as GameObject; 
 		b2.GetComponent<AudioSource>().clip=bb2;
 		kek=0;
-		o=0;
+		passCounted=0;
 		st = 0;
 		// The stored "aks" is turned around here, but runon sets it again the other way round
 		// before each run, so this only covers the time before the first run.
@@ -109,7 +109,7 @@ public class runer : MonoBehaviour {
 		// closeF, set from outside, restarts the obstacle track in the middle of a run, but lanes
 		// and score are kept.
 		if (closeF == 1) {
-			lll=0;
+			scoreReported=0;
 			finish.SetActive(false);
 			v4.SetActive(true);
 			Destroy(star);
@@ -163,23 +163,24 @@ public class runer : MonoBehaviour {
 						Vector2 touchDeltaPosition = myTouches[0].deltaPosition;
 						// On the first frame of a drag touch is still 0, so the delta only builds
 						// maxx/maxy; from then on only the sign of each delta counts, and the
-						// drift speed changes by a fixed 0.003*ggg step, or not at all on a zero delta.
+						// drift speed changes by a fixed 0.003*stepFactor step, or not at all on a
+						// zero delta.
 						if(touch==1)
 						{
 							if(touchDeltaPosition.x>0)
-							{maxx=0.003f*ggg;
+							{maxx=0.003f*stepFactor;
 							}
 							else if(touchDeltaPosition.x<0)
-							{maxx=-0.003f*ggg;
+							{maxx=-0.003f*stepFactor;
 							}
 							else
 							{maxx=0;
 							}
 							if(touchDeltaPosition.y>0)
-							{maxy=0.003f*ggg;
+							{maxy=0.003f*stepFactor;
 							}
 							else if(touchDeltaPosition.y<0)
-							{maxy=-0.003f*ggg;
+							{maxy=-0.003f*stepFactor;
 							}
 							else
 							{maxy=0;
@@ -236,17 +237,17 @@ public class runer : MonoBehaviour {
 				if(Input.acceleration.y<=0)
 				{
 					if(Input.acceleration.x>0)
-					{xxxx=0.002f*ggg;
+					{xxxx=0.002f*stepFactor;
 					}
 					else
-					{xxxx=-0.002f*ggg;
+					{xxxx=-0.002f*stepFactor;
 					}
 					
 					if(Input.acceleration.y+0.7f>0)
-					{yyyy=0.002f*ggg;
+					{yyyy=0.002f*stepFactor;
 					}
 					else
-					{yyyy=-0.002f*ggg;
+					{yyyy=-0.002f*stepFactor;
 					}
 					
 					// A dead zone of 0.06 around neutral brings the speed straight to zero, so
@@ -296,17 +297,17 @@ public class runer : MonoBehaviour {
 				{
 					
 					if(Input.acceleration.x>0)
-					{xxxx=0.002f*ggg;
+					{xxxx=0.002f*stepFactor;
 					}
 					else
-					{xxxx=-0.002f*ggg;
+					{xxxx=-0.002f*stepFactor;
 					}
 					
 					if(Input.acceleration.y-0.7f>0)
-					{yyyy=0.002f*ggg;
+					{yyyy=0.002f*stepFactor;
 					}
 					else
-					{yyyy=-0.002f*ggg;
+					{yyyy=-0.002f*stepFactor;
 					}
 					
 					
@@ -400,7 +401,7 @@ public class runer : MonoBehaviour {
 			if(XZ1<=0)	
 			{
 				
-				if(o==0)
+				if(passCounted==0)
 				{
 					if(Lstop==0)
 					{
@@ -410,10 +411,10 @@ public class runer : MonoBehaviour {
 							// numeric and below 32767.
 							N.text=Convert.ToString(Convert.ToInt16(N.text)+1);
 							runerPL.Plus=1;
-							// o marks the current pass as counted so the same object does not
-							// score again on each frame it stays at Z <= 0; it is cleared only
+							// passCounted marks the current pass as counted so the same object does
+							// not score again on each frame it stays at Z <= 0; it is cleared only
 							// when an object is recycled.
-							o=1;
+							passCounted=1;
 							gold+=34;
 							kvestzv.text="1";
 						}
@@ -422,7 +423,7 @@ public class runer : MonoBehaviour {
 							// A non-zero Rstop means this pass is a hit: it is consumed here
 							// instead of scoring, and the armour label is refreshed from "brrrr".
 							Rstop=0;
-							o=1;
+							passCounted=1;
 							live.text=Convert.ToString(PlayerPrefs.GetInt("brrrr"));
 						}
 					}
@@ -439,13 +440,13 @@ public class runer : MonoBehaviour {
 						}
 						
 						if (Social.localUser.authenticated) {
-							if(lll==0)
+							if(scoreReported==0)
 							{
 								// The stored best is kept in gold units (34 per pass), so dividing
-								// by 34 reports the pass count; lll stops the report repeating
-								// while the object stays past zero in later frames.
+								// by 34 reports the pass count; scoreReported stops the report
+								// repeating while the object stays past zero in later frames.
 								Social.ReportScore(Mathf.RoundToInt(PlayerPrefs.GetInt("reting")/34), reting, (bool c) => {return;} );
-								lll=1;
+								scoreReported=1;
 							}
 						}
 						Result.text=Convert.ToString((gold/34));
@@ -509,7 +510,7 @@ public class runer : MonoBehaviour {
 				randx4 = randx3;
 				randy4 = randy3;
 				
-				o = 0;
+				passCounted = 0;
 				ob1 = Instantiate (spacee, new Vector3(randx2,randy2,280), Quaternion.identity) as GameObject;
 				ob1.transform.rotation =Quaternion.Euler(UnityEngine.Random.Range(0,360), UnityEngine.Random.Range(0,360), UnityEngine.Random.Range(0,360));
 			}
@@ -518,7 +519,7 @@ public class runer : MonoBehaviour {
 			if(XZ<=0)	
 			{
 				
-				if(o==0)
+				if(passCounted==0)
 				{
 					if(Lstop==0)
 					{
@@ -526,14 +527,14 @@ public class runer : MonoBehaviour {
 						{
 							N.text=Convert.ToString(Convert.ToInt16(N.text)+1);
 							runerPL.Plus=1;
-							o=1;
+							passCounted=1;
 							gold+=34;
 							kvestzv.text="1";
 						}
 						else
 						{
 							Rstop=0;
-							o=1;
+							passCounted=1;
 							live.text=Convert.ToString(PlayerPrefs.GetInt("brrrr"));
 						}
 					}
@@ -546,10 +547,10 @@ public class runer : MonoBehaviour {
 							PlayerPrefs.SetInt("reting", gold);
 						}
 						if (Social.localUser.authenticated) {
-							if(lll==0)
+							if(scoreReported==0)
 							{
 								Social.ReportScore(Mathf.RoundToInt(PlayerPrefs.GetInt("reting")/34), reting, (bool c) => {return;} );
-								lll=1;
+								scoreReported=1;
 							}
 						}
 						Result.text=Convert.ToString((gold/34));
@@ -599,7 +600,7 @@ public class runer : MonoBehaviour {
 				XZ4=XZ1;
 				randx4 = randx2;
 				randy4 = randy2;
-				o = 0;
+				passCounted = 0;
 				ob = Instantiate (spacee, new Vector3(randx1,randy1,280), Quaternion.identity) as GameObject;
 				ob.transform.rotation =Quaternion.Euler(UnityEngine.Random.Range(0,360), UnityEngine.Random.Range(0,360), UnityEngine.Random.Range(0,360));
 			}
@@ -608,7 +609,7 @@ public class runer : MonoBehaviour {
 			if(XZ2<=0)	
 			{
 				
-				if(o==0)
+				if(passCounted==0)
 				{
 					if(Lstop==0)
 					{
@@ -616,14 +617,14 @@ public class runer : MonoBehaviour {
 						{
 							N.text=Convert.ToString(Convert.ToInt16(N.text)+1);
 							runerPL.Plus=1;
-							o=1;
+							passCounted=1;
 							gold+=34;
 							kvestzv.text="1";
 						}
 						else
 						{
 							Rstop=0;
-							o=1;
+							passCounted=1;
 							live.text=Convert.ToString(PlayerPrefs.GetInt("brrrr"));
 						}
 					}
@@ -637,10 +638,10 @@ public class runer : MonoBehaviour {
 						}
 						
 						if (Social.localUser.authenticated) {
-							if(lll==0)
+							if(scoreReported==0)
 							{
 								Social.ReportScore(Mathf.RoundToInt(PlayerPrefs.GetInt("reting")/34), reting, (bool c) => {return;} );
-								lll=1;
+								scoreReported=1;
 							}
 						}
 						
@@ -691,7 +692,7 @@ public class runer : MonoBehaviour {
 				XZ4=XZ;
 				randx4 = randx1;
 				randy4 = randy1;
-				o = 0;
+				passCounted = 0;
 				ob2 = Instantiate (spacee, new Vector3(randx3,randy3,280), Quaternion.identity) as GameObject;
 				ob2.transform.rotation =Quaternion.Euler(UnityEngine.Random.Range(0,360), UnityEngine.Random.Range(0,360), UnityEngine.Random.Range(0,360));
 			}			
@@ -759,7 +760,7 @@ public class runer : MonoBehaviour {
 						aks = 1;	
 					}
 					finish1.SetActive(true);
-					lll=0;
+					scoreReported=0;
 					svet.i=0;
 					svet._svet=1;
 					SoundMusic.change=1;
@@ -769,10 +770,10 @@ public class runer : MonoBehaviour {
 					polet.stop=true;
 					KvestTime.stop=true;
 					// Handling grows with the "uskorenie" level: at level 0 the speed cap is
-					// 0.027, the step factor ggg is 0.5; level 10 gives 0.097 and 1.2.
+					// 0.027, stepFactor is 0.5; level 10 gives 0.097 and 1.2.
 					sss=0.027f+0.007f*PlayerPrefs.GetInt("uskorenie");
 					lim=0.01f +0.0016f*PlayerPrefs.GetInt("uskorenie");
-					ggg=0.5f +0.07f*PlayerPrefs.GetInt("uskorenie");
+					stepFactor=0.5f +0.07f*PlayerPrefs.GetInt("uskorenie");
 					speed = 25.0f; 
 					t=0;
 					x=0;
@@ -820,7 +821,7 @@ public class runer : MonoBehaviour {
 					kek = 1;
 					sp.transform.position = new Vector3 (0.0f, 0.0f, 8f);
 					z = 8;
-					o=0;
+					passCounted=0;
 					// The ship-type checks run in order, so the last set flag decides the Z depth
 					// and scale.
 					if (PlayerPrefs.GetInt("s2") != 0) {
@@ -868,7 +869,7 @@ public class runer : MonoBehaviour {
 		finish1.SetActive(true);
 		svet.i=0;
 		svet._svet=1;
-		lll=0;
+		scoreReported=0;
 		svet._svet=1;
 		SoundMusic.change=1;
 		space.gek=1;
@@ -882,7 +883,7 @@ public class runer : MonoBehaviour {
 		KvestTime.stop=true;
 		sss=0.027f+0.007f*PlayerPrefs.GetInt("uskorenie");
 		lim=0.01f +0.0016f*PlayerPrefs.GetInt("uskorenie");
-		ggg=0.5f +0.07f*PlayerPrefs.GetInt("uskorenie");
+		stepFactor=0.5f +0.07f*PlayerPrefs.GetInt("uskorenie");
 		speed = 25.0f; 
 		t=0;
 		x=0;
@@ -926,7 +927,7 @@ public class runer : MonoBehaviour {
 		kek = 1;
 		sp.transform.position = new Vector3 (0.0f, 0.0f, 8f);
 		z = 8;
-		o=0;
+		passCounted=0;
 		if (PlayerPrefs.GetInt("s2") != 0) {
 			sp.transform.position = new Vector3(0.0f,0.0f,15f);
 			z=15;
@@ -961,7 +962,7 @@ public class runer : MonoBehaviour {
 	public void UprTouch()
 	{
 		finish1.SetActive(true);
-		lll=0;
+		scoreReported=0;
 		svet.i=0;
 		svet._svet=1;
 		SoundMusic.change=1;
@@ -974,7 +975,7 @@ public class runer : MonoBehaviour {
 		KvestTime.stop=true;
 		sss=0.027f+0.007f*PlayerPrefs.GetInt("uskorenie");
 		lim=0.01f +0.0016f*PlayerPrefs.GetInt("uskorenie");
-		ggg=0.5f +0.07f*PlayerPrefs.GetInt("uskorenie");
+		stepFactor=0.5f +0.07f*PlayerPrefs.GetInt("uskorenie");
 		speed = 25.0f; 
 		t=0;
 		x=0;
@@ -1020,7 +1021,7 @@ public class runer : MonoBehaviour {
 		kek = 1;
 		sp.transform.position = new Vector3 (0.0f, 0.0f, 8f);
 		z = 8;
-		o=0;
+		passCounted=0;
 		if (PlayerPrefs.GetInt("s2") != 0) {
 			sp.transform.position = new Vector3(0.0f,0.0f,15f);
 			z=15;
