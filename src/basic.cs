@@ -76,7 +76,7 @@ public class BASIC : MonoBehaviour {
 	public GameObject buyC;
 	public GameObject _set;
 	public GameObject Mark;
-	bool kek;
+	bool viewOpen;
 	int galaxy;
 	int g;
 	int ex;
@@ -455,7 +455,7 @@ public class BASIC : MonoBehaviour {
 			butb.SetActive (false);
 			earth.SetActive (true);
 			har.SetActive (false);
-			kek = true;
+			viewOpen = true;
 		}
 	}
 
@@ -719,7 +719,7 @@ public class BASIC : MonoBehaviour {
 
 	public void View (){
 		g = PlayerPrefs.GetInt ("galaxy");
-		if (kek == false) {
+		if (viewOpen == false) {
 			if (g==1){
 				g1.SetActive (true);
 			}
@@ -740,7 +740,7 @@ public class BASIC : MonoBehaviour {
 			camv.SetActive (true);
 			butv.SetActive (true);
 			butb.SetActive (false);
-			kek = true;
+			viewOpen = true;
 		} else {
 			if (g==1){
 				g1.SetActive (false);
@@ -763,7 +763,7 @@ public class BASIC : MonoBehaviour {
 			camv.SetActive (false);
 			butv.SetActive (false);
 			butb.SetActive (true);
-			kek = false;
+			viewOpen = false;
 		}
 	}
 
